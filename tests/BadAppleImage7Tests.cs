@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Resources;
 using Xunit;
 
 namespace BadAppleResource7.Tests
@@ -13,6 +14,15 @@ namespace BadAppleResource7.Tests
             {
                 Assert.IsType<Bitmap>(images.GetNo(No));
             }
+        }
+
+        [Fact]
+        public void Frames_ReadByTheFrameworksOwnResourceReader()
+        {
+            // A host that loads this assembly alone has only the framework's own resource reader.
+            ResourceSet frames = new ResourceSet(typeof(BadAppleImage7).Assembly
+                .GetManifestResourceStream("BadAppleResource7.Properties.Resources.resources"));
+            Assert.IsType<Bitmap>(frames.GetObject("ba_6000"));
         }
 
         [Theory]
