@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Reflection;
 using System.Resources;
-using System.Reflection.Emit;
 
 namespace BadAppleResource7
 {
